@@ -13,8 +13,7 @@ public class ServerListUI : MonoBehaviour
     public TMP_Text serverNameText; // Le texte "#1 Server DEV"
 
     /// <summary>
-    /// Read once at Start for the label and again on each join, so a later change reaches the join
-    /// but leaves the label stale.
+    /// Read for the label at Start and on each OpenPanel, and again on each join.
     /// </summary>
     public string serverIP = "127.0.0.1"; // L'IP du serveur officiel
     public string loadingSceneName = "LoadingScene";
@@ -37,6 +36,7 @@ public class ServerListUI : MonoBehaviour
     public void OpenPanel()
     {
         panel.SetActive(true);
+        serverNameText.text = "#1 Server DEV : (IP: " + serverIP + ")";
     }
 
     public void ClosePanel()
